@@ -29,38 +29,44 @@ namespace Trend1_Demo_ {
         }
 
         private void menuItem2_Click(object sender, System.EventArgs e) {
-            if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
-                this.filename = this.openFileDialog1.FileName;
+            if (this.openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
+            this.filename = this.openFileDialog1.FileName;
             if (File.Exists(this.filename)) {
                 String str_fullPath = Path.GetFullPath(this.filename);
                 this.fileInfo = new FileInfo(str_fullPath);
                 this.fs = this.fileInfo.Open(FileMode.Open);
                 this.sr = new StreamReader(this.fs, System.Text.Encoding.Default);
-                // For an empty file list is never set, or keeps the previous file's data.
-                if (this.fs.Length >0) {
-                    // The first line must parse as an integer or int.Parse throws; a count of zero
-                    // leaves list empty.
-                    int cnt = int.Parse(this.sr.ReadLine());
-                    lblunitName_X.Text = this.sr.ReadLine();
-                    lblunit_X.Text = this.sr.ReadLine();
-                    lblunitName_Y.Text = this.sr.ReadLine();
-                    lblunit_Y.Text = this.sr.ReadLine();
-                    list = new int[cnt];
-                    int i = 0;
-                    do {
-                        // Each value is scaled by ten and truncated toward zero, so 12.37 is
-                        // stored as 123; the Y labels divide by ten again. The loop runs until the
-                        // reader is empty and ignores cnt, so more lines than cnt throws
-                        // IndexOutOfRange.
-                        list[i] = (int)(float.Parse(this.sr.ReadLine()) * 10);
-                        i++;
-                    } while (this.sr.Peek() != -1);
+                // For an empty file list stays empty.
+                list = new int[0];
+                try {
+                    if (this.fs.Length >0) {
+                        // The first line must parse as an integer or int.Parse throws; a count of zero
+                        // leaves list empty.
+                        int cnt = int.Parse(this.sr.ReadLine());
+                        lblunitName_X.Text = this.sr.ReadLine();
+                        lblunit_X.Text = this.sr.ReadLine();
+                        lblunitName_Y.Text = this.sr.ReadLine();
+                        lblunit_Y.Text = this.sr.ReadLine();
+                        list = new int[cnt];
+                        int i = 0;
+                        while (i < cnt && this.sr.Peek() != -1) {
+                            // Each value is scaled by ten and truncated toward zero, so 12.37 is
+                            // stored as 123; the Y labels divide by ten again. The loop stops after
+                            // cnt values, so later lines are ignored.
+                            list[i] = (int)(float.Parse(this.sr.ReadLine()) * 10);
+                            i++;
+                        }
 
+                    }
+                } finally {
+                    this.fs.Close();
                 }
-                this.fs.Close();
 
                 // The bitmap is sized to pic1, 600×400, which holds the 500×300 plot area offset
                 // by the origin.
+                if (this.img != null) this.img.Dispose();
+                if (this.g != null) this.g.Dispose();
                 this.img = new Bitmap(this.pic1.Size.Width, this.pic1.Size.Height);
                 Pen pen = new Pen(Color.Black, 3);
                 this.g = Graphics.FromImage(this.img);
@@ -94,20 +100,28 @@ namespace Trend1_Demo_ {
                 {
                     this.g.DrawLine(pen, this.origin.X, this.origin.Y - 30 * (i + 1), this.origin.X + 5, this.origin.Y - 30 * (i + 1));
                 }
+                pen.Dispose();
+                pen2.Dispose();
 
                 this.pic1.Refresh();
 
+                // Scale labels from an earlier load are removed before new ones are added.
+                foreach (Control c in Controls.Find("lblscale", false))
+                    c.Dispose();
+                // An empty file or a count of zero leaves only the frame and grid.
+                if (list.Length == 0)
+                    return;
                 lblx_axis.Visible = lbly_axis.Visible = lblunitName_X.Visible = lblunitName_Y.Visible = lblunit_X.Visible = lblunit_Y.Visible 
                     =true;
-                // Both helpers read list[0] first, so an empty list throws here.
+                // Both helpers read list[0] first; list is not empty here.
                 int max = get_max(list,list.Length);
                 int min = get_min(list, list.Length);
                 // With 1000 values rateX is 2.0, so point i sits at (i + 1) / 2 px from the
                 // origin.
                 double rateX = list.Length / 500.0; //rateX = 수량% 
-                // When every value is equal rateY is zero, and the division below gives infinity
-                // before the int cast.
-                double rateY = (max - min)/240.0;
+                // When every value is equal the range counts as one, so all points sit at the
+                // minimum's height.
+                double rateY = Math.Max(max - min, 1)/240.0;
                 
                 set_label_Y(max, min);
                 set_lable_X(list.Length);
@@ -120,8 +134,11 @@ namespace Trend1_Demo_ {
                 }
                 
                 Pen pen3 = new Pen(Color.Red, 1);
-                this.g.DrawLines(pen3, points);
+                // A line needs two points, so a single value draws none.
+                if (points.Length > 1)
+                    this.g.DrawLines(pen3, points);
                 this.pic1.Refresh();
+                pen3.Dispose();
                 
             }
         }
@@ -151,8 +168,9 @@ namespace Trend1_Demo_ {
 
         private void set_lable_X(int number_X)
         {
-            // Integer division, so 25 values give 2 and the labels read 2, 4, … 20.
-            int temp = number_X / 10;
+            // Label i sits (i + 1) tenths along the axis, where value number_X * (i + 1) / 10 is
+            // plotted, so 25 values give 2.5 and the labels read 2.5, 5, … 25.
+            double temp = number_X / 10.0;
             Label[] lbl = new Label[10];
             for(int i =0;i<lbl.Length;i++)
             {
@@ -163,10 +181,10 @@ namespace Trend1_Demo_ {
                 lbl[i].BackColor = Color.White;
                 lbl[i].Text = (temp * (i + 1)).ToString();
                 lbl[i].TextAlign =ContentAlignment.TopCenter; 
+                lbl[i].Name = "lblscale";
 
                 lbl[i].Visible = true;
-                // New labels are added on every load and earlier ones are never removed, so they
-                // pile up.
+                // New labels are added on every load; the handler removes the earlier ones first.
                 Controls.Add(lbl[i]);
                 lbl[i].BringToFront();
             }
@@ -188,6 +206,7 @@ namespace Trend1_Demo_ {
                 // above max.
                 lbl[i].Text = String.Format("{0:F1}",(Min+(temp2*i))/10);
                 lbl[i].TextAlign = ContentAlignment.TopRight;
+                lbl[i].Name = "lblscale";
                 
 
                 lbl[i].Visible = true;

@@ -39,30 +39,50 @@ namespace Trend1_Demo_.Tests {
             }
         }
 
-        [Fact]
-        public void OpenFileDrawsTheTrend() {
+        // Writes the lines to a data file and opens it through the menu.
+        private static form1 OpenData(params string[] lines) {
             string path = Path.Combine(Path.GetTempPath(), "trend-test-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllLines(path, new[] { "10", "Time", "s", "Temp", "C",
-                "12.37", "15", "14", "18", "20", "17", "24", "26", "23", "32.37" });
+            File.WriteAllLines(path, lines);
             try {
-                using (form1 form = OpenThroughMenu(path)) {
-                    Assert.Equal(new[] { "Time", "s", "Temp", "C" },
-                        new[] { "lblunitName_X", "lblunit_X", "lblunitName_Y", "lblunit_Y" }.Select(n => form.Controls[n].Text));
-                    Assert.True(form.Controls["lblx_axis"].Visible && form.Controls["lbly_axis"].Visible);
-                    var added = form.Controls.OfType<Label>().Where(l => l.Name == "").ToList();
-                    // Y labels stand at the picture box's left edge, X labels just below the axis.
-                    Assert.Equal(new[] { "12.3", "14.8", "17.3", "19.8", "22.3", "24.8", "27.3", "29.8", "32.3", "34.8" },
-                        added.Where(l => l.Left == 29).OrderByDescending(l => l.Top).Select(l => l.Text));
-                    Assert.Equal(Enumerable.Range(1, 10).Select(i => i.ToString()),
-                        added.Where(l => l.Top == 27 + 350 + 3).OrderBy(l => l.Left).Select(l => l.Text));
-                    var img = (Bitmap)((PictureBox)form.Controls["pic1"]).Image;
-                    // Ten values: the first (the minimum) at (100, 320), the last (the maximum) at (550, 80).
-                    Assert.True(RedNear(img, 100, 320), "no red at the first value");
-                    Assert.True(RedNear(img, 550, 80), "no red at the last value");
-                }
+                return OpenThroughMenu(path);
             } finally {
                 File.Delete(path);
             }
+        }
+
+        private static Bitmap Image(form1 form) {
+            return (Bitmap)((PictureBox)form.Controls["pic1"]).Image;
+        }
+
+        [Fact]
+        public void OpenFileDrawsTheTrend() {
+            using (form1 form = OpenData("10", "Time", "s", "Temp", "C",
+                "12.37", "15", "14", "18", "20", "17", "24", "26", "23", "32.37")) {
+                Assert.Equal(new[] { "Time", "s", "Temp", "C" },
+                    new[] { "lblunitName_X", "lblunit_X", "lblunitName_Y", "lblunit_Y" }.Select(n => form.Controls[n].Text));
+                Assert.True(form.Controls["lblx_axis"].Visible && form.Controls["lbly_axis"].Visible);
+                var added = form.Controls.OfType<Label>().Where(l => l.Name == "lblscale").ToList();
+                // Y labels stand at the picture box's left edge, X labels just below the axis.
+                Assert.Equal(new[] { "12.3", "14.8", "17.3", "19.8", "22.3", "24.8", "27.3", "29.8", "32.3", "34.8" },
+                    added.Where(l => l.Left == 29).OrderByDescending(l => l.Top).Select(l => l.Text));
+                Assert.Equal(Enumerable.Range(1, 10).Select(i => i.ToString()),
+                    added.Where(l => l.Top == 27 + 350 + 3).OrderBy(l => l.Left).Select(l => l.Text));
+                // Ten values: the first (the minimum) at (100, 320), the last (the maximum) at (550, 80).
+                Assert.True(RedNear(Image(form), 100, 320), "no red at the first value");
+                Assert.True(RedNear(Image(form), 550, 80), "no red at the last value");
+            }
+        }
+
+        [Fact]
+        public void OpenFileReadsCountValuesAndPlotsEqualValuesFlat() {
+            // Lines past the count are ignored: the third value, the maximum, ends the line at (550, 80).
+            using (form1 form = OpenData("3", "T", "s", "V", "u", "1", "2", "3", "4"))
+                Assert.True(RedNear(Image(form), 550, 80), "no red at the last counted value");
+            // Equal values all sit at the minimum's height, 30 px above the axis.
+            using (form1 form = OpenData("2", "T", "s", "V", "u", "5", "5"))
+                Assert.True(RedNear(Image(form), 300, 320) && RedNear(Image(form), 550, 320), "equal values not at the minimum");
+            // A single value draws no line, and the load does not fail.
+            using (OpenData("1", "T", "s", "V", "u", "5")) { }
         }
 
         [Fact]
