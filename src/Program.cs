@@ -157,13 +157,13 @@ namespace Trend1_Demo_ {
         }
         private int get_min(int[] list, int count)
         {
-            int max = list[0];
+            int min = list[0];
             for (int i = 1; i < count; i++)
             {
-                if (max > list[i])
-                    max = list[i];
+                if (min > list[i])
+                    min = list[i];
             }
-            return max;
+            return min;
         }
 
         private void set_lable_X(int number_X)
