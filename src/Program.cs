@@ -124,7 +124,7 @@ namespace Trend1_Demo_ {
                 double rateY = Math.Max(max - min, 1)/240.0;
                 
                 set_label_Y(max, min);
-                set_lable_X(list.Length);
+                set_label_X(list.Length);
 
                 Point[] points = new Point[list.Length];
                 for(int i=0; i < list.Length;i++){
@@ -166,7 +166,7 @@ namespace Trend1_Demo_ {
             return min;
         }
 
-        private void set_lable_X(int number_X)
+        private void set_label_X(int number_X)
         {
             // Label i sits (i + 1) tenths along the axis, where value number_X * (i + 1) / 10 is
             // plotted, so 25 values give 2.5 and the labels read 2.5, 5, … 25.
