@@ -170,7 +170,7 @@ namespace Trend1_Demo_ {
         {
             // Label i sits (i + 1) tenths along the axis, where value number_X * (i + 1) / 10 is
             // plotted, so 25 values give 2.5 and the labels read 2.5, 5, … 25.
-            double temp = number_X / 10.0;
+            double step = number_X / 10.0;
             Label[] lbl = new Label[10];
             for(int i =0;i<lbl.Length;i++)
             {
@@ -179,7 +179,7 @@ namespace Trend1_Demo_ {
                 lbl[i].Top =  pic1.Location.Y + origin.Y + 3;
                 lbl[i].Size = new Size((50 - 1), 20);
                 lbl[i].BackColor = Color.White;
-                lbl[i].Text = (temp * (i + 1)).ToString();
+                lbl[i].Text = (step * (i + 1)).ToString();
                 lbl[i].TextAlign =ContentAlignment.TopCenter; 
                 lbl[i].Name = "lblscale";
 
@@ -192,8 +192,8 @@ namespace Trend1_Demo_ {
 
         private void set_label_Y(int Max,int Min)
         {
-            int temp = Max - Min;
-            double temp2 = temp / 8.0;
+            int range = Max - Min;
+            double step = range / 8.0;
             Label[] lbl = new Label[10];
             for (int i = 0; i < lbl.Length; i++) {
                 lbl[i] = new Label();
@@ -204,7 +204,7 @@ namespace Trend1_Demo_ {
                 // Label i shows Min plus i eighths of the range, divided by ten to undo the load
                 // scaling. Labels 0 to 8 therefore span min to max, and label 9 sits one step
                 // above max.
-                lbl[i].Text = String.Format("{0:F1}",(Min+(temp2*i))/10);
+                lbl[i].Text = String.Format("{0:F1}",(Min+(step*i))/10);
                 lbl[i].TextAlign = ContentAlignment.TopRight;
                 lbl[i].Name = "lblscale";
                 
