@@ -27,8 +27,7 @@ namespace Trend1_Demo_ {
         protected override void Dispose(bool disposing) {
             // Components holds only designer-created parts. Labels added at run time are owned by
             // Controls, and the base Dispose releases them.
-            if (((disposing == true) 
-                        && (this.components != null))) {
+            if (disposing && (this.components != null)) {
                 this.components.Dispose();
             }
             base.Dispose(disposing);
